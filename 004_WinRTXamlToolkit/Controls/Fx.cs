@@ -1,0 +1,8 @@
+namespace WinRTXamlToolkit.Controls.Extensions.Forms
+{
+    public class FocusTracker { }
+}
+namespace WinRTXamlToolkit.Controls.Fx
+{
+    public class CpuShaderEffect { }
+}
