@@ -490,36 +490,36 @@ namespace WinRTXamlToolkit.Controls.DataVisualization.WinRTXamlToolkit_Controls_
 
         private object get_40_HeaderedItemsControl_Header(object instance)
         {
-            var that = (global::WinRTXamlToolkit.Controls.DataVisualization.HeaderedItemsControl)instance;
+            var that = (global::WinRTXamlToolkit.Controls.HeaderedItemsControl)instance;
             return that.Header;
         }
         private void set_40_HeaderedItemsControl_Header(object instance, object Value)
         {
-            var that = (global::WinRTXamlToolkit.Controls.DataVisualization.HeaderedItemsControl)instance;
+            var that = (global::WinRTXamlToolkit.Controls.HeaderedItemsControl)instance;
             that.Header = Value;
         }
 
 
         private object get_41_HeaderedItemsControl_HeaderTemplate(object instance)
         {
-            var that = (global::WinRTXamlToolkit.Controls.DataVisualization.HeaderedItemsControl)instance;
+            var that = (global::WinRTXamlToolkit.Controls.HeaderedItemsControl)instance;
             return that.HeaderTemplate;
         }
         private void set_41_HeaderedItemsControl_HeaderTemplate(object instance, object Value)
         {
-            var that = (global::WinRTXamlToolkit.Controls.DataVisualization.HeaderedItemsControl)instance;
+            var that = (global::WinRTXamlToolkit.Controls.HeaderedItemsControl)instance;
             that.HeaderTemplate = (global::Windows.UI.Xaml.DataTemplate)Value;
         }
 
 
         private object get_42_HeaderedItemsControl_ItemContainerStyle(object instance)
         {
-            var that = (global::WinRTXamlToolkit.Controls.DataVisualization.HeaderedItemsControl)instance;
+            var that = (global::WinRTXamlToolkit.Controls.HeaderedItemsControl)instance;
             return that.ItemContainerStyle;
         }
         private void set_42_HeaderedItemsControl_ItemContainerStyle(object instance, object Value)
         {
-            var that = (global::WinRTXamlToolkit.Controls.DataVisualization.HeaderedItemsControl)instance;
+            var that = (global::WinRTXamlToolkit.Controls.HeaderedItemsControl)instance;
             that.ItemContainerStyle = (global::Windows.UI.Xaml.Style)Value;
         }
 

@@ -766,7 +766,7 @@ namespace WinRTXamlToolkit.Controls.DataVisualization.WinRTXamlToolkit_Controls_
                 if(null == _otherProviders)
                 {
                     _otherProviders = new global::System.Collections.Generic.List<Windows.UI.Xaml.Markup.IXamlMetadataProvider>();
-                    Windows.UI.Xaml.Markup.IXamlMetadataProvider p = new global::WinRTXamlToolkit.WinRTXamlToolkit_WindowsPhone_XamlTypeInfo.XamlMetaDataProvider();
+                    Windows.UI.Xaml.Markup.IXamlMetadataProvider p = new global::WinRTXamlToolkit.WinRTXamlToolkit_UWP_XamlTypeInfo.XamlMetaDataProvider();
                     _otherProviders.Add(p);
                 }
                 return _otherProviders;

@@ -16,6 +16,7 @@ if (args.Length != 1)
 }
 var providers = new IXamlMetadataProvider[]
 {
+    new WinRTXamlToolkit.Controls.DataVisualization.WinRTXamlToolkit_Controls_DataVisualization_WindowsPhone_XamlTypeInfo.XamlMetaDataProvider(),
     new WinRTXamlToolkit.WinRTXamlToolkit_UWP_XamlTypeInfo.XamlMetaDataProvider(),
 };
 try
@@ -23,7 +24,7 @@ try
     new Host(providers).Build(XDocument.Load(args[0]).Root, 0);
     return 0;
 }
-catch (Exception e) when (e is HostException or XmlException or IOException or FormatException or InvalidOperationException)
+catch (Exception e) when (e is HostException or XmlException or IOException or FormatException or InvalidOperationException or InvalidCastException)
 {
     Console.Error.WriteLine(e.Message);
     return 1;
@@ -72,10 +73,10 @@ class Host(IReadOnlyList<IXamlMetadataProvider> providers)
         return instance;
     }
 
-    // A read-only member holds a collection that takes the item; any other member is set to it.
+    // A member of a collection type takes the item into its collection; any other member is set to it.
     private static void Assign(IXamlMember member, object instance, object item, int depth)
     {
-        if (member.IsReadOnly)
+        if (typeof(System.Collections.IEnumerable).IsAssignableFrom(member.Type.UnderlyingType))
         {
             member.Type.AddToVector(member.GetValue(instance), item);
             return;

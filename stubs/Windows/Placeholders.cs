@@ -8,4 +8,4 @@ namespace Windows.UI.Xaml.Controls.Maps { internal static class Placeholder { } 
 
 namespace Windows.UI.Xaml.Automation { internal static class Placeholder { } }
 
-namespace Windows.UI.Xaml.Data { internal static class Placeholder { } }
+namespace Windows.UI.Xaml.Navigation { internal static class Placeholder { } }

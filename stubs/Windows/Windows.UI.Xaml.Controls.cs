@@ -18,6 +18,8 @@ namespace Windows.UI.Xaml.Controls
 
     public class IconElement : FrameworkElement { }
 
+    public class Panel : FrameworkElement { }
+
     public enum Orientation
     {
         Vertical,

@@ -53,5 +53,13 @@ namespace Windows.UI.Xaml
 
     public class DataTemplate : DependencyObject { }
 
+    public class ResourceDictionary : DependencyObject { }
+
     public struct Thickness { }
+
+    public enum Visibility
+    {
+        Visible,
+        Collapsed,
+    }
 }
