@@ -201,7 +201,7 @@ namespace WinRTXamlToolkit.Controls.DataVisualization.WinRTXamlToolkit_Controls_
                     xamlType=userType;
                     break;
 
-                case 21:  // WinRTXamlToolkit.Controls.DataVisualization.Charting.Title
+                case 21:  // WinRTXamlToolkit.Controls.DataVisualization.Title
                     userType = new global::WinRTXamlToolkit.Controls.DataVisualization.WinRTXamlToolkit_Controls_DataVisualization_WindowsPhone_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
                     userType.Activator = Activate_21_Title;
                     userType.SetIsLocalType();
@@ -292,7 +292,7 @@ namespace WinRTXamlToolkit.Controls.DataVisualization.WinRTXamlToolkit_Controls_
                     xamlType=userType;
                     break;
 
-                case 33:  // WinRTXamlToolkit.Controls.DataVisualization.Charting.Legend
+                case 33:  // WinRTXamlToolkit.Controls.DataVisualization.Legend
                     userType = new global::WinRTXamlToolkit.Controls.DataVisualization.WinRTXamlToolkit_Controls_DataVisualization_WindowsPhone_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("WinRTXamlToolkit.Controls.HeaderedItemsControl"));
                     userType.Activator = Activate_33_Legend;
                     userType.AddMemberName("TitleStyle");
