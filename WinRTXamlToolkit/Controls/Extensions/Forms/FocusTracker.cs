@@ -2,7 +2,3 @@ namespace WinRTXamlToolkit.Controls.Extensions.Forms
 {
     public class FocusTracker { }
 }
-namespace WinRTXamlToolkit.Controls.Fx
-{
-    public class CpuShaderEffect { }
-}

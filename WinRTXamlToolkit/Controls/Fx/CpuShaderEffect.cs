@@ -1,0 +1,4 @@
+namespace WinRTXamlToolkit.Controls.Fx
+{
+    public class CpuShaderEffect { }
+}
