@@ -449,7 +449,7 @@ namespace WinRTXamlToolkit.Controls
         public static readonly DependencyProperty WatermarkProperty =
             DependencyProperty.RegisterAttached("Watermark", typeof(object), typeof(WatermarkPasswordBox), new PropertyMetadata(null));
 
-        public static object GetWatermark(DependencyObject element) => (object)element.GetValue(WatermarkProperty);
+        public static object GetWatermark(DependencyObject element) => element.GetValue(WatermarkProperty);
 
         public static void SetWatermark(DependencyObject element, object value) => element.SetValue(WatermarkProperty, value);
 

@@ -1,6 +1,6 @@
 // The helper classes that the type tables construct: the provider a host creates, the type and
-// member models, their delegates and the provider's caches. The charting library's project compiles this file
-// too, with DATA_VISUALIZATION defined, in its own type information's namespace.
+// member models, their delegates and the provider's caches. The charting library's project
+// compiles this file too, with DATA_VISUALIZATION defined, in its own type information's namespace.
 using System;
 using System.Collections.Generic;
 using Windows.UI.Xaml.Markup;
